@@ -1,5 +1,4 @@
 using GalaSoft.MvvmLight;
-using GalaSoft.MvvmLight.Command;
 using Prism.Commands;
 using System.Collections.ObjectModel;
 
