@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Input;
 using AreaSeriesDemo.ViewModel;
 using Xunit;
 
@@ -20,6 +22,21 @@ namespace Surface_Chart.Tests
                 Assert.InRange(p.Z, -4, 3.9);
                 Assert.Equal(2 * p.X * p.X + 2 * p.Z * p.Z - 4, p.Y, 9);
             });
+        }
+
+        [Fact]
+        public void ShowGraphCommandComputesTheSurfaceAgain()
+        {
+            var viewModel = new MainViewModel();
+            var oldPoints = viewModel.Points;
+            var raised = new List<string>();
+            viewModel.PropertyChanged += (sender, e) => raised.Add(e.PropertyName);
+
+            ((ICommand)viewModel.ShowGraphCommand).Execute(null);
+
+            Assert.NotSame(oldPoints, viewModel.Points);
+            Assert.Equal(oldPoints.Count, viewModel.Points.Count);
+            Assert.Equal(new[] { "Points", "RowSize", "ColumnSize" }, raised);
         }
     }
 }
