@@ -58,11 +58,9 @@ namespace AreaSeriesDemo.ViewModel
         {
             Points = new ObservableCollection<Data>();
             var increment = 0.22857142857142856;
-            var rowindex = 0;
-            for (double i = -4; i < 4; i += increment, rowindex++)
+            for (double i = -4; i < 4; i += increment)
             {
-                var columnindex = 0;
-                for (double j = -4; j < 4; j += increment, columnindex++)
+                for (double j = -4; j < 4; j += increment)
                 {
                     var value = 2 * (i * i) + 2 * (j * j) - 4;
                     Points.Add(new Data()
