@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Input;
 using AreaSeriesDemo.ViewModel;
 using Xunit;
 
@@ -32,7 +31,7 @@ namespace Surface_Chart.Tests
             var raised = new List<string>();
             viewModel.PropertyChanged += (sender, e) => raised.Add(e.PropertyName);
 
-            ((ICommand)viewModel.ShowGraphCommand).Execute(null);
+            viewModel.ShowGraphCommand.Execute(null);
 
             Assert.NotSame(oldPoints, viewModel.Points);
             Assert.Equal(oldPoints.Count, viewModel.Points.Count);
